@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Windows.Forms;
+using System.Data.OracleClient;
+
+namespace transcript_all
+{
+    public partial class frmStd_finish_year : Form
+    {
+        db_connect conn = new db_connect();
+        DataTable dt = new DataTable();
+
+        public frmStd_finish_year()
+        {
+            InitializeComponent();
+            createhead();
+            show_fac();
+            show_stdtype();
+        }
+
+        void createhead()
+        {
+            dt.Columns.Add(new DataColumn("FAC_ID", typeof(string)));
+            dt.Columns.Add(new DataColumn("FAC_NAME_TH", typeof(string)));
+            dt.Columns.Add(new DataColumn("STD_TYPE_ID", typeof(string)));
+            dt.Columns.Add(new DataColumn("STD_TYPE_NAME", typeof(string)));
+            dt.Columns.Add(new DataColumn("NUM_ALL", typeof(Double)));
+            dt.Columns.Add(new DataColumn("PRINT_DATE", typeof(string)));
+            dt.Columns.Add(new DataColumn("YEAR_STUDY", typeof(string)));
+            dt.Columns.Add(new DataColumn("PROG_ID", typeof(string)));
+            dt.Columns.Add(new DataColumn("PROG_NAME_TH", typeof(string)));
+            dt.Columns.Add(new DataColumn("LEV_NAME_TH", typeof(string)));
+            dt.Columns.Add(new DataColumn("Y_IN", typeof(string)));
+        }
+
+        /// <summary>
+        /// Counts the graduates of one academic year, student type and faculty per program and
+        /// entry year.
+        /// </summary>
+        void showdata()
+        {
+            dt.Clear();
+            conn.dbconn.Open();
+            StringBuilder sql = new StringBuilder();
+            sql.Append(" SELECT FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH, ");
+            sql.Append(" TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE,SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,COUNT(*)AS NUM_ALL,");
+            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH,");
+            sql.Append(" '25'||SUBSTR(STUDENT.STUDENT_ID,1,2)AS Y_IN");
+            sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH");
+            sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1) = REF_STD_TYPE.STD_TYPE_ID");
+            sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
+            sql.Append(" GROUP BY FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543),");
+            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID),");
+            sql.Append("SUBSTR(STUDENT.STUDENT_ID,3,1),REF_STD_TYPE.STD_TYPE_NAME,'25'||SUBSTR(STUDENT.STUDENT_ID,1,2)");
+            sql.Append(" ORDER BY FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),'25'||SUBSTR(STUDENT.STUDENT_ID,1,2)");
+
+            OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
+            comm.Parameters.AddWithValue("year_study", txtyear.Text);
+            comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
+            comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
+            OracleDataReader dr = comm.ExecuteReader();
+
+            while (dr.Read())
+            {
+                DataRow row = dt.NewRow();
+                row[0] = dr["FAC_ID"].ToString();
+                row[1] = dr["FAC_NAME_TH"].ToString();
+                row[2] = dr["STD_TYPE_ID"].ToString();
+                row[3] = dr["STD_TYPE_NAME"].ToString();
+                row[4] = Convert.ToDouble(dr["NUM_ALL"]);
+                row[5] = dr["PRINT_DATE"].ToString();
+                row[6] = dr["YEAR_STUDY"].ToString();
+                row[7] = dr["PROG_ID"].ToString();
+                row[8] = dr["PROG_NAME_TH"].ToString();
+                row[9] = dr["LEV_NAME_TH"].ToString();
+                row[10] = dr["Y_IN"].ToString();
+                dt.Rows.Add(row);
+            }
+            dr.Close();
+            conn.dbconn.Close();
+
+            Report.std_finish_year cs = new Report.std_finish_year();
+            cs.SetDataSource(dt);
+            crystalReportViewer1.ReportSource = cs;
+
+            this.Cursor = Cursors.Default;
+        }
+
+        void show_stdtype()
+        {
+            string sql = "SELECT STD_TYPE_ID,STD_TYPE_NAME FROM REF_STD_TYPE ORDER BY STD_TYPE_ID ASC ";
+            DataTable dt = new DataTable();
+            OracleDataAdapter ad = new OracleDataAdapter(sql, conn.dbconn);
+            ad.Fill(dt);
+            cboStd_type.DataSource = dt;
+            cboStd_type.DisplayMember = "STD_TYPE_NAME";
+            cboStd_type.ValueMember = "STD_TYPE_ID";
+        }
+
+        void show_fac()
+        {
+            string sql = "SELECT FAC_ID,FAC_NAME_TH FROM REF_FAC WHERE FAC_ID IN ('1','2','3','4','5','6') ORDER BY FAC_ID ASC ";
+            DataTable dt = new DataTable();
+            OracleDataAdapter ad = new OracleDataAdapter(sql, conn.dbconn);
+            ad.Fill(dt);
+            cbofac.DataSource = dt;
+            cbofac.DisplayMember = "FAC_NAME_TH";
+            cbofac.ValueMember = "FAC_ID";
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            if (txtyear.Text == "")
+            {
+                MessageBox.Show("กรุณาระบุปีการศึกษา", "ข้อผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            else
+                showdata();
+        }
+
+        private void frmStd_finish_year_Load(object sender, EventArgs e)
+        {
+            txtyear.Focus();
+        }
+    }
+}
