@@ -39,7 +39,7 @@ namespace transcript_all.Tests
             return form;
         }
 
-        public static ReportClass Report(Form form)
+        public static ReportClass BoundReport(Form form)
         {
             return (ReportClass)Field<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
         }
