@@ -12,7 +12,7 @@ client=(mariadb --socket="$sock" --user=root --default-character-set=utf8mb4)
 if ! mariadb-admin --socket="$sock" --user=root ping >/dev/null 2>&1; then
     if [ ! -d "$data/mysql" ]; then
         mkdir -p "$data"
-        mariadb-install-db --datadir="$data" --user=root >/dev/null
+        mariadb-install-db --datadir="$data" --user=root >/dev/null 2>&1
     fi
     mariadbd --no-defaults --datadir="$data" --socket="$sock" --pid-file="$data/mysqld.pid" \
         --port=3307 --bind-address=127.0.0.1 --user=root --sql-mode=ORACLE \

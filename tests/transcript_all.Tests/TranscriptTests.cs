@@ -44,10 +44,10 @@ namespace transcript_all.Tests
         {
             var kinds = new[]
             {
-                new { Radio = "rdo_th", Report = "tmpth.rpt", Rows = new[] { "TH1|วิชาโทไทย|", "TH2|วิชาโทไทย|" } },
-                new { Radio = "rdo_en", Report = "tmpen.rpt", Rows = new[] { "EN1|M01|" } },
-                new { Radio = "rdo_trueth", Report = "trueth.rpt", Rows = new[] { "TT1||15/03/2564" } },
-                new { Radio = "rdo_trueen", Report = "trueen.rpt", Rows = new[] { "TE1||March 15, 2021" } },
+                new { Radio = "rdo_th", Report = "tmpth.rpt", Rows = new[] { "TH1|วิชาโทไทย||", "TH2|วิชาโทไทย||" } },
+                new { Radio = "rdo_en", Report = "tmpen.rpt", Rows = new[] { "EN1|M01||" } },
+                new { Radio = "rdo_trueth", Report = "trueth.rpt", Rows = new[] { "TT1||15/03/2564|" } },
+                new { Radio = "rdo_trueen", Report = "trueen.rpt", Rows = new[] { "TE1||March 15, 2021|1" } },
             };
             foreach (var kind in kinds)
             {
@@ -57,9 +57,8 @@ namespace transcript_all.Tests
 
                 Assert.True(tran.IsDisposed);
                 Assert.Equal(kind.Report, BoundReport(report).ResourceName);
-                Assert.Equal(kind.Rows, Rows(report, "รหัสวิชา", "วิชาโท", "วันที่สำเร็จการศึกษา"));
+                Assert.Equal(kind.Rows, Rows(report, "รหัสวิชา", "วิชาโท", "วันที่สำเร็จการศึกษา", "STD_TYPE"));
             }
-            Assert.Equal(new[] { "1" }, Rows(Application.OpenForms.OfType<frmreport>().Last(), "STD_TYPE"));
         }
 
         [Fact]
