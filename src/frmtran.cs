@@ -24,13 +24,23 @@ namespace transcript_all
             return "1";
         }
 
-        private void btnprint_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Shows an error and answers false while no student ID is typed.
+        /// </summary>
+        bool has_student_id()
         {
             if (txtstudent_id.Text == "")
             {
                 MessageBox.Show("กรุณาระบุรหัสนักศึกษา", "ข้อผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
+            return true;
+        }
+
+        private void btnprint_Click(object sender, EventArgs e)
+        {
+            if (!has_student_id())
+                return;
             frmreport z = new frmreport(txtstudent_id.Text, report_type());
             z.Show();
             Close();
@@ -38,11 +48,8 @@ namespace transcript_all
 
         private void btnterm_Click(object sender, EventArgs e)
         {
-            if (txtstudent_id.Text == "")
-            {
-                MessageBox.Show("กรุณาระบุรหัสนักศึกษา", "ข้อผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (!has_student_id())
                 return;
-            }
             // With the mask 0/00, Text keeps the slash, as TRAN_TMPTH.TERM holds it ("1/57").
             frmterm z = new frmterm(txtstudent_id.Text, msk_term.Text);
             z.Show();

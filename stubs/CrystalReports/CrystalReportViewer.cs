@@ -49,8 +49,6 @@ namespace CrystalDecisions.Windows.Forms
             if (report == null)
                 return;
             Console.WriteLine(report.ResourceName);
-            if (report.Table == null)
-                return;
             foreach (DataRow row in report.Table.Rows)
                 Console.WriteLine(string.Join("\t", row.ItemArray));
         }
