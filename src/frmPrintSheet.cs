@@ -90,55 +90,63 @@ namespace transcript_all
 
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder str = new StringBuilder();
-            str.Append(" SELECT * FROM V_OO01NOT53 ");
-            str.Append("WHERE TERM = :term AND STD_TYPE = :std_type ");
-            str.Append("AND (NAME_PK = :teacher OR NAME_PK2 = :teacher OR NAME_PK3 = :teacher OR NAME_PK4 = :teacher) ");
-            str.Append("ORDER BY COURSE_ID ASC, SECTION ASC ");
-            OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
-            cmd.Parameters.AddWithValue("term", msk_term.Text);
-            cmd.Parameters.AddWithValue("std_type", std_type);
-            cmd.Parameters.AddWithValue("teacher", Convert.ToString(cboTeacher.SelectedValue));
-            OracleDataReader dr = cmd.ExecuteReader();
-            while (dr.Read())
+            try
             {
-                DataRow dr1 = dt.NewRow();
-                dr1[0] = dr["COURSE_ID"].ToString();
-                dr1[1] = dr["SECTION"].ToString();
-                dr1[2] = dr["NAME_T"].ToString();
-                dr1[3] = dr["CRHR"].ToString();
-                dr1[4] = dr["TERM"].ToString();
-                dr1[5] = dr["STD_TYPE"].ToString();
-                dr1[6] = dr["FAC_NAME_TH"].ToString();
-                dr1[7] = dr["PKNAME01"].ToString();
-                dr1[8] = dr["PKNAME02"].ToString();
-                dr1[9] = dr["TIME_T"].ToString();
-                dr1[10] = dr["TIME_T2"].ToString();
-                dr1[11] = dr["ROOM1"].ToString();
-                dr1[12] = dr["ROOM2"].ToString();
-                dr1[13] = dr["VARNAM"].ToString();
-                dr1[14] = dr["PGNAME"].ToString();
-                dr1[15] = dr["STDGROUPLEAN"].ToString();
-                dr1[16] = dr["STUDENT_ID"].ToString();
-                dr1[17] = dr["PREFIX_NAME_ID"].ToString();
-                dr1[18] = dr["STD_FNAME"].ToString();
-                dr1[19] = dr["STD_LNAME"].ToString();
-                dr1[20] = dr["NAME_PK"].ToString();
-                dr1[21] = dr["NAME_PK2"].ToString();
-                dr1[22] = dr["FLAG"].ToString();
-                dr1[23] = dr["REG_PAY"].ToString();
-                dr1[24] = dr["REG_RESERVE"].ToString();
-                dr1[25] = dr["NO_REG"].ToString();
-                dr1[26] = dr["FAC_TEACHER"].ToString();
-                dr1[27] = dr["NAME_PK3"].ToString();
-                dr1[28] = dr["NAME_PK4"].ToString();
-                dr1[29] = dr["PKNAME03"].ToString();
-                dr1[30] = dr["PKNAME04"].ToString();
-                dt.Rows.Add(dr1);
+                StringBuilder str = new StringBuilder();
+                str.Append(" SELECT * FROM V_OO01NOT53 ");
+                str.Append("WHERE TERM = :term AND STD_TYPE = :std_type ");
+                str.Append("AND (NAME_PK = :teacher OR NAME_PK2 = :teacher OR NAME_PK3 = :teacher OR NAME_PK4 = :teacher) ");
+                str.Append("ORDER BY COURSE_ID ASC, SECTION ASC ");
+                OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
+                cmd.Parameters.AddWithValue("term", msk_term.Text);
+                cmd.Parameters.AddWithValue("std_type", std_type);
+                cmd.Parameters.AddWithValue("teacher", Convert.ToString(cboTeacher.SelectedValue));
+                OracleDataReader dr = cmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    DataRow dr1 = dt.NewRow();
+                    dr1[0] = dr["COURSE_ID"].ToString();
+                    dr1[1] = dr["SECTION"].ToString();
+                    dr1[2] = dr["NAME_T"].ToString();
+                    dr1[3] = dr["CRHR"].ToString();
+                    dr1[4] = dr["TERM"].ToString();
+                    dr1[5] = dr["STD_TYPE"].ToString();
+                    dr1[6] = dr["FAC_NAME_TH"].ToString();
+                    dr1[7] = dr["PKNAME01"].ToString();
+                    dr1[8] = dr["PKNAME02"].ToString();
+                    dr1[9] = dr["TIME_T"].ToString();
+                    dr1[10] = dr["TIME_T2"].ToString();
+                    dr1[11] = dr["ROOM1"].ToString();
+                    dr1[12] = dr["ROOM2"].ToString();
+                    dr1[13] = dr["VARNAM"].ToString();
+                    dr1[14] = dr["PGNAME"].ToString();
+                    dr1[15] = dr["STDGROUPLEAN"].ToString();
+                    dr1[16] = dr["STUDENT_ID"].ToString();
+                    dr1[17] = dr["PREFIX_NAME_ID"].ToString();
+                    dr1[18] = dr["STD_FNAME"].ToString();
+                    dr1[19] = dr["STD_LNAME"].ToString();
+                    dr1[20] = dr["NAME_PK"].ToString();
+                    dr1[21] = dr["NAME_PK2"].ToString();
+                    dr1[22] = dr["FLAG"].ToString();
+                    dr1[23] = dr["REG_PAY"].ToString();
+                    dr1[24] = dr["REG_RESERVE"].ToString();
+                    dr1[25] = dr["NO_REG"].ToString();
+                    dr1[26] = dr["FAC_TEACHER"].ToString();
+                    dr1[27] = dr["NAME_PK3"].ToString();
+                    dr1[28] = dr["NAME_PK4"].ToString();
+                    dr1[29] = dr["PKNAME03"].ToString();
+                    dr1[30] = dr["PKNAME04"].ToString();
+                    dt.Rows.Add(dr1);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
+            if (crystalReportViewer1.ReportSource != null)
+                ((IDisposable)crystalReportViewer1.ReportSource).Dispose();
             if (std_type == "1")
             {
                 sheet_std1 myrpt = new sheet_std1();

@@ -102,123 +102,130 @@ namespace transcript_all
             // accumulate results.
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder str = new StringBuilder();
-            str.Remove(0, str.Length);
-            str.Append(" SELECT * FROM V_OO01NOT53 ");
-            str.Append("WHERE TERM = :term ");
+            try
+            {
+                StringBuilder str = new StringBuilder();
+                str.Remove(0, str.Length);
+                str.Append(" SELECT * FROM V_OO01NOT53 ");
+                str.Append("WHERE TERM = :term ");
              
-            // cboNamePk.SelectedItem must be non-null here, or ToString throws. If the first item
-            // is selected, or neither student type is checked, no branch matches. The query is
-            // then filtered by term only, and the report block below leaves the viewer unchanged.
-            if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 1")
-            {
-                // Teacher slot N filters on FAC_TEACHERn and a non-null name in that slot. It
-                // sorts by that name, so rows reach the report grouped by teacher. Slot 1 uses
-                // NAME_PK with no suffix. STD_TYPE '1' goes with rdo_std1 and '2' with rdo_std2.
-                str.Append("AND STD_TYPE ='1' AND FAC_TEACHER1 = :fac AND NAME_PK IS NOT NULL ORDER BY NAME_PK ASC ");
+                // cboNamePk.SelectedItem must be non-null here, or ToString throws. If the first item
+                // is selected, or neither student type is checked, no branch matches. The query is
+                // then filtered by term only, and the report block below leaves the viewer unchanged.
+                if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 1")
+                {
+                    // Teacher slot N filters on FAC_TEACHERn and a non-null name in that slot. It
+                    // sorts by that name, so rows reach the report grouped by teacher. Slot 1 uses
+                    // NAME_PK with no suffix. STD_TYPE '1' goes with rdo_std1 and '2' with rdo_std2.
+                    str.Append("AND STD_TYPE ='1' AND FAC_TEACHER1 = :fac AND NAME_PK IS NOT NULL ORDER BY NAME_PK ASC ");
+                }
+                else if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 2")
+                {
+                    str.Append("AND STD_TYPE ='1' AND FAC_TEACHER2 = :fac AND NAME_PK2 IS NOT NULL ORDER BY NAME_PK2 ASC ");
+                }
+                else if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 3")
+                {
+                    str.Append("AND STD_TYPE ='1' AND FAC_TEACHER3 = :fac AND NAME_PK3 IS NOT NULL ORDER BY NAME_PK3 ASC ");
+                }
+                else if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 4")
+                {
+                    str.Append("AND STD_TYPE ='1' AND FAC_TEACHER4 = :fac AND NAME_PK4 IS NOT NULL ORDER BY NAME_PK4 ASC ");
+                }
+                else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 1")
+                {
+                    str.Append("AND STD_TYPE ='2' AND FAC_TEACHER1 = :fac AND NAME_PK IS NOT NULL ORDER BY NAME_PK ASC ");
+                }
+                else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 2")
+                {
+                    str.Append("AND STD_TYPE ='2' AND FAC_TEACHER2 = :fac AND NAME_PK2 IS NOT NULL ORDER BY NAME_PK2 ASC ");
+                }
+                else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 3")
+                {
+                    str.Append("AND STD_TYPE ='2' AND FAC_TEACHER3 = :fac AND NAME_PK3 IS NOT NULL ORDER BY NAME_PK3 ASC ");
+                }
+                else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 4")
+                {
+                    str.Append("AND STD_TYPE ='2' AND FAC_TEACHER4 = :fac AND NAME_PK4 IS NOT NULL ORDER BY NAME_PK4 ASC ");
+                }
+                OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
+                // With the mask 0/00 and the default TextMaskFormat, Text keeps the slash: typing 1,
+                // 5, 7 gives "1/57".
+                cmd.Parameters.AddWithValue("term", msk_term.Text);
+                // fac is bound only when one of the branches above put :fac into the statement.
+                if (str.ToString().Contains(":fac"))
+                {
+                    cmd.Parameters.AddWithValue("fac", cboFac_name.Text);
+                }
+                OracleDataReader dr = cmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    DataRow dr1 = dt.NewRow();
+                    // ToString turns DBNull into an empty string, so null columns arrive as "". Each
+                    // name must exist in V_OO01NOT53, or the reader's indexer throws
+                    // IndexOutOfRangeException.
+                    dr1[0] = dr["COURSE_ID"].ToString();
+                    dr1[1] = dr["SECTION"].ToString();
+                    dr1[2] = dr["NAME_T"].ToString();
+                    dr1[3] = dr["CRHR"].ToString();
+
+                    dr1[4] = dr["TERM"].ToString();
+                    dr1[5] = dr["STD_TYPE"].ToString();
+                    // The view's FAC_NAME_TH lands in the FAC_NAME column.
+                    dr1[6] = dr["FAC_NAME_TH"].ToString();
+
+                    dr1[7] = dr["PKNAME01"].ToString();
+
+                    dr1[8] = dr["PKNAME02"].ToString();
+
+                    dr1[9] = dr["TIME_T"].ToString();
+                    dr1[10] = dr["TIME_T2"].ToString();
+                    dr1[11] = dr["ROOM1"].ToString();
+                    dr1[12] = dr["ROOM2"].ToString();
+                    dr1[13] = dr["VARNAM"].ToString();
+                    dr1[14] = dr["PGNAME"].ToString();
+                    dr1[15] = dr["STDGROUPLEAN"].ToString();
+                    dr1[16] = dr["STUDENT_ID"].ToString();
+
+                    dr1[17] = dr["PREFIX_NAME_ID"].ToString();
+
+                    dr1[18] = dr["STD_FNAME"].ToString();
+
+                    dr1[19] = dr["STD_LNAME"].ToString();
+
+                    dr1[20] = dr["NAME_PK"].ToString();
+
+                    dr1[21] = dr["NAME_PK2"].ToString();
+
+                    dr1[22] = dr["FLAG"].ToString();
+                    dr1[23] = dr["REG_PAY"].ToString();
+                    dr1[24] = dr["REG_RESERVE"].ToString();
+                    dr1[25] = dr["NO_REG"].ToString();
+
+                    dr1[26] = dr["FAC_TEACHER"].ToString();
+
+                    dr1[27] = dr["NAME_PK3"].ToString();
+
+                    dr1[28] = dr["NAME_PK4"].ToString();
+
+                    dr1[29] = dr["PKNAME03"].ToString();
+
+                    dr1[30] = dr["PKNAME04"].ToString();
+
+
+                    dt.Rows.Add(dr1);
+                }
+                // The reader is closed before the connection it reads from.
+                dr.Close();
             }
-            else if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 2")
+            finally
             {
-                str.Append("AND STD_TYPE ='1' AND FAC_TEACHER2 = :fac AND NAME_PK2 IS NOT NULL ORDER BY NAME_PK2 ASC ");
+                conn.dbconn.Close();
             }
-            else if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 3")
-            {
-                str.Append("AND STD_TYPE ='1' AND FAC_TEACHER3 = :fac AND NAME_PK3 IS NOT NULL ORDER BY NAME_PK3 ASC ");
-            }
-            else if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 4")
-            {
-                str.Append("AND STD_TYPE ='1' AND FAC_TEACHER4 = :fac AND NAME_PK4 IS NOT NULL ORDER BY NAME_PK4 ASC ");
-            }
-            else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 1")
-            {
-                str.Append("AND STD_TYPE ='2' AND FAC_TEACHER1 = :fac AND NAME_PK IS NOT NULL ORDER BY NAME_PK ASC ");
-            }
-            else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 2")
-            {
-                str.Append("AND STD_TYPE ='2' AND FAC_TEACHER2 = :fac AND NAME_PK2 IS NOT NULL ORDER BY NAME_PK2 ASC ");
-            }
-            else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 3")
-            {
-                str.Append("AND STD_TYPE ='2' AND FAC_TEACHER3 = :fac AND NAME_PK3 IS NOT NULL ORDER BY NAME_PK3 ASC ");
-            }
-            else if (rdo_std2.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 4")
-            {
-                str.Append("AND STD_TYPE ='2' AND FAC_TEACHER4 = :fac AND NAME_PK4 IS NOT NULL ORDER BY NAME_PK4 ASC ");
-            }
-            OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
-            // With the mask 0/00 and the default TextMaskFormat, Text keeps the slash: typing 1,
-            // 5, 7 gives "1/57".
-            cmd.Parameters.AddWithValue("term", msk_term.Text);
-            // fac is bound only when one of the branches above put :fac into the statement.
-            if (str.ToString().Contains(":fac"))
-            {
-                cmd.Parameters.AddWithValue("fac", cboFac_name.Text);
-            }
-            OracleDataReader dr = cmd.ExecuteReader();
-            while (dr.Read())
-            {
-                DataRow dr1 = dt.NewRow();
-                // ToString turns DBNull into an empty string, so null columns arrive as "". Each
-                // name must exist in V_OO01NOT53, or the reader's indexer throws
-                // IndexOutOfRangeException.
-                dr1[0] = dr["COURSE_ID"].ToString();
-                dr1[1] = dr["SECTION"].ToString();
-                dr1[2] = dr["NAME_T"].ToString();
-                dr1[3] = dr["CRHR"].ToString();
-
-                dr1[4] = dr["TERM"].ToString();
-                dr1[5] = dr["STD_TYPE"].ToString();
-                // The view's FAC_NAME_TH lands in the FAC_NAME column.
-                dr1[6] = dr["FAC_NAME_TH"].ToString();
-
-                dr1[7] = dr["PKNAME01"].ToString();
-
-                dr1[8] = dr["PKNAME02"].ToString();
-
-                dr1[9] = dr["TIME_T"].ToString();
-                dr1[10] = dr["TIME_T2"].ToString();
-                dr1[11] = dr["ROOM1"].ToString();
-                dr1[12] = dr["ROOM2"].ToString();
-                dr1[13] = dr["VARNAM"].ToString();
-                dr1[14] = dr["PGNAME"].ToString();
-                dr1[15] = dr["STDGROUPLEAN"].ToString();
-                dr1[16] = dr["STUDENT_ID"].ToString();
-
-                dr1[17] = dr["PREFIX_NAME_ID"].ToString();
-
-                dr1[18] = dr["STD_FNAME"].ToString();
-
-                dr1[19] = dr["STD_LNAME"].ToString();
-
-                dr1[20] = dr["NAME_PK"].ToString();
-
-                dr1[21] = dr["NAME_PK2"].ToString();
-
-                dr1[22] = dr["FLAG"].ToString();
-                dr1[23] = dr["REG_PAY"].ToString();
-                dr1[24] = dr["REG_RESERVE"].ToString();
-                dr1[25] = dr["NO_REG"].ToString();
-
-                dr1[26] = dr["FAC_TEACHER"].ToString();
-
-                dr1[27] = dr["NAME_PK3"].ToString();
-
-                dr1[28] = dr["NAME_PK4"].ToString();
-
-                dr1[29] = dr["PKNAME03"].ToString();
-
-                dr1[30] = dr["PKNAME04"].ToString();
-
-
-                dt.Rows.Add(dr1);
-            }
-            // The reader is closed before the connection it reads from.
-            dr.Close();
-            conn.dbconn.Close();
 
             // Each pair of student type and teacher slot has its own report class. All eight
             // receive the same dt, so the chosen report must group on the same name column the
-            // ORDER BY above used.
+            // ORDER BY above used. The report that one of them replaces is disposed.
+            object old = crystalReportViewer1.ReportSource;
             if (rdo_std1.Checked == true && cboNamePk.SelectedItem.ToString() == "คนที่ 1")
             {
                 sheet_std1_all myrpt = new sheet_std1_all();
@@ -275,6 +282,8 @@ namespace transcript_all
                 myrpt.SetDataSource(dt);
                 crystalReportViewer1.ReportSource = myrpt; this.Cursor = Cursors.Default;
             }
+            if (old != null && old != crystalReportViewer1.ReportSource)
+                ((IDisposable)old).Dispose();
 
 
 

@@ -17,6 +17,8 @@ namespace transcript_all
             {
                 components.Dispose();
             }
+            if (disposing && crystalReportViewer1.ReportSource != null)
+                ((System.IDisposable)crystalReportViewer1.ReportSource).Dispose();
             base.Dispose(disposing);
         }
 

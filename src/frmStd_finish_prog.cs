@@ -46,57 +46,65 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder sql=new StringBuilder();
-            sql.Remove(0, sql.Length);
-            sql.Append(" SELECT FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH, ");
-            sql.Append(" TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE,SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,COUNT(*)AS NUM_ALL,");
-            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH ");
-            // The inner join keeps only students whose CYCLE_FINISH matches a FINISH_DATE row,
-            // which limits the count to graduates. STUDENT_GROUP is joined but no column of it is
-            // used.
-            sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH left join STUDENT_GROUP on STUDENT_GROUP.STUDENT_GROUP_ID= substr(STUDENT.STUDENT_ID,1,9)");
-            sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1) = REF_STD_TYPE.STD_TYPE_ID" );
-
-            // Unlike the current-student reports, there is no status or ID-prefix filter; the
-            // finish year alone selects the rows.
-            sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
-            
-            sql.Append(" GROUP BY FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543),");
-            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME ( STUDENT.STUDENT_ID ),");
-            sql.Append("SUBSTR(STUDENT.STUDENT_ID,3,1),REF_STD_TYPE.STD_TYPE_NAME" );
-
-            sql.Append(" ORDER BY SUBSTR(STUDENT.STUDENT_ID,3,1),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)");
-
-            OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
-            // The year is sent as typed text; only an empty box is rejected before this call.
-            comm.Parameters.AddWithValue("year_study", txtyear.Text);
-            comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
-            comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
-            OracleDataReader dr = comm.ExecuteReader();
-            
-            while (dr.Read())
+            try
             {
-                DataRow row = dt.NewRow();
-                row[0] = dr["FAC_ID"].ToString();
-                row[1] = dr["FAC_NAME_TH"].ToString();
-                row[2] = dr["STD_TYPE_ID"].ToString();
-                row[3] = dr["STD_TYPE_NAME"].ToString();
-                // A decimal COUNT is converted to match the Double report column.
-                Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
-                row[4] = num_all;
-               row[5] = dr["PRINT_DATE"].ToString();
-                row[6] = dr["YEAR_STUDY"].ToString();
-                row[7] = dr["PROG_ID"].ToString();
-                row[8] = dr["PROG_NAME_TH"].ToString();
-                row[9] = dr["LEV_NAME_TH"].ToString();
+                StringBuilder sql=new StringBuilder();
+                sql.Remove(0, sql.Length);
+                sql.Append(" SELECT FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH, ");
+                sql.Append(" TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE,SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,COUNT(*)AS NUM_ALL,");
+                sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH ");
+                // The inner join keeps only students whose CYCLE_FINISH matches a FINISH_DATE row,
+                // which limits the count to graduates. STUDENT_GROUP is joined but no column of it is
+                // used.
+                sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH left join STUDENT_GROUP on STUDENT_GROUP.STUDENT_GROUP_ID= substr(STUDENT.STUDENT_ID,1,9)");
+                sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1) = REF_STD_TYPE.STD_TYPE_ID" );
 
-                dt.Rows.Add(row);       
-           }
-            dr.Close();
-            conn.dbconn.Close();
+                // Unlike the current-student reports, there is no status or ID-prefix filter; the
+                // finish year alone selects the rows.
+                sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
+            
+                sql.Append(" GROUP BY FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543),");
+                sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME ( STUDENT.STUDENT_ID ),");
+                sql.Append("SUBSTR(STUDENT.STUDENT_ID,3,1),REF_STD_TYPE.STD_TYPE_NAME" );
+
+                sql.Append(" ORDER BY SUBSTR(STUDENT.STUDENT_ID,3,1),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)");
+
+                OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
+                // The year is sent as typed text; only an empty box is rejected before this call.
+                comm.Parameters.AddWithValue("year_study", txtyear.Text);
+                comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
+                comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
+                OracleDataReader dr = comm.ExecuteReader();
+            
+                while (dr.Read())
+                {
+                    DataRow row = dt.NewRow();
+                    row[0] = dr["FAC_ID"].ToString();
+                    row[1] = dr["FAC_NAME_TH"].ToString();
+                    row[2] = dr["STD_TYPE_ID"].ToString();
+                    row[3] = dr["STD_TYPE_NAME"].ToString();
+                    // A decimal COUNT is converted to match the Double report column.
+                    Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
+                    row[4] = num_all;
+                   row[5] = dr["PRINT_DATE"].ToString();
+                    row[6] = dr["YEAR_STUDY"].ToString();
+                    row[7] = dr["PROG_ID"].ToString();
+                    row[8] = dr["PROG_NAME_TH"].ToString();
+                    row[9] = dr["LEV_NAME_TH"].ToString();
+
+                    dt.Rows.Add(row);       
+               }
+                dr.Close();
+            }
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
             Report.std_finish_prog cs = new Report.std_finish_prog();
             cs.SetDataSource(dt);
+            if (crystalReportViewer1.ReportSource != null)
+                ((IDisposable)crystalReportViewer1.ReportSource).Dispose();
             crystalReportViewer1.ReportSource = cs;
 
             this.Cursor = Cursors.Default; 

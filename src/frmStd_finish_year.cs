@@ -42,46 +42,54 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder sql = new StringBuilder();
-            sql.Append(" SELECT FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH, ");
-            sql.Append(" TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE,SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,COUNT(*)AS NUM_ALL,");
-            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH,");
-            sql.Append(" '25'||SUBSTR(STUDENT.STUDENT_ID,1,2)AS Y_IN");
-            sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH");
-            sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1) = REF_STD_TYPE.STD_TYPE_ID");
-            sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
-            sql.Append(" GROUP BY FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543),");
-            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID),");
-            sql.Append("SUBSTR(STUDENT.STUDENT_ID,3,1),REF_STD_TYPE.STD_TYPE_NAME,'25'||SUBSTR(STUDENT.STUDENT_ID,1,2)");
-            sql.Append(" ORDER BY FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),'25'||SUBSTR(STUDENT.STUDENT_ID,1,2)");
-
-            OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
-            comm.Parameters.AddWithValue("year_study", txtyear.Text);
-            comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
-            comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
-            OracleDataReader dr = comm.ExecuteReader();
-
-            while (dr.Read())
+            try
             {
-                DataRow row = dt.NewRow();
-                row[0] = dr["FAC_ID"].ToString();
-                row[1] = dr["FAC_NAME_TH"].ToString();
-                row[2] = dr["STD_TYPE_ID"].ToString();
-                row[3] = dr["STD_TYPE_NAME"].ToString();
-                row[4] = Convert.ToDouble(dr["NUM_ALL"]);
-                row[5] = dr["PRINT_DATE"].ToString();
-                row[6] = dr["YEAR_STUDY"].ToString();
-                row[7] = dr["PROG_ID"].ToString();
-                row[8] = dr["PROG_NAME_TH"].ToString();
-                row[9] = dr["LEV_NAME_TH"].ToString();
-                row[10] = dr["Y_IN"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder sql = new StringBuilder();
+                sql.Append(" SELECT FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID)AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH, ");
+                sql.Append(" TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE,SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,COUNT(*)AS NUM_ALL,");
+                sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH,");
+                sql.Append(" '25'||SUBSTR(STUDENT.STUDENT_ID,1,2)AS Y_IN");
+                sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH");
+                sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1) = REF_STD_TYPE.STD_TYPE_ID");
+                sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
+                sql.Append(" GROUP BY FINISH_DATE.YEAR_STUDY,FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543),");
+                sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID),");
+                sql.Append("SUBSTR(STUDENT.STUDENT_ID,3,1),REF_STD_TYPE.STD_TYPE_NAME,'25'||SUBSTR(STUDENT.STUDENT_ID,1,2)");
+                sql.Append(" ORDER BY FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),'25'||SUBSTR(STUDENT.STUDENT_ID,1,2)");
+
+                OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
+                comm.Parameters.AddWithValue("year_study", txtyear.Text);
+                comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
+                comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
+                OracleDataReader dr = comm.ExecuteReader();
+
+                while (dr.Read())
+                {
+                    DataRow row = dt.NewRow();
+                    row[0] = dr["FAC_ID"].ToString();
+                    row[1] = dr["FAC_NAME_TH"].ToString();
+                    row[2] = dr["STD_TYPE_ID"].ToString();
+                    row[3] = dr["STD_TYPE_NAME"].ToString();
+                    row[4] = Convert.ToDouble(dr["NUM_ALL"]);
+                    row[5] = dr["PRINT_DATE"].ToString();
+                    row[6] = dr["YEAR_STUDY"].ToString();
+                    row[7] = dr["PROG_ID"].ToString();
+                    row[8] = dr["PROG_NAME_TH"].ToString();
+                    row[9] = dr["LEV_NAME_TH"].ToString();
+                    row[10] = dr["Y_IN"].ToString();
+                    dt.Rows.Add(row);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
             Report.std_finish_year cs = new Report.std_finish_year();
             cs.SetDataSource(dt);
+            if (crystalReportViewer1.ReportSource != null)
+                ((IDisposable)crystalReportViewer1.ReportSource).Dispose();
             crystalReportViewer1.ReportSource = cs;
 
             this.Cursor = Cursors.Default;

@@ -38,37 +38,45 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder sql = new StringBuilder();
-            sql.Append(" SELECT STUDENT.STUDENT_ID,STUDENT.PREFIX_NAME_ID,STUDENT.STD_FNAME,STUDENT.STD_LNAME,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,");
-            sql.Append(" FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH,FINISH_DATE.YEAR_STUDY,TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE");
-            sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH");
-            sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
-            sql.Append(" ORDER BY STUDENT.STUDENT_ID");
-
-            OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
-            comm.Parameters.AddWithValue("year_study", txtyear.Text);
-            comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
-            comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
-            OracleDataReader dr = comm.ExecuteReader();
-
-            while (dr.Read())
+            try
             {
-                DataRow row = dt.NewRow();
-                row[0] = dr["STUDENT_ID"].ToString();
-                row[1] = dr["PREFIX_NAME_ID"].ToString();
-                row[2] = dr["STD_FNAME"].ToString();
-                row[3] = dr["STD_LNAME"].ToString();
-                row[4] = dr["PROG_NAME_TH"].ToString();
-                row[5] = dr["FAC_NAME_TH"].ToString();
-                row[6] = dr["YEAR_STUDY"].ToString();
-                row[7] = dr["PRINT_DATE"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder sql = new StringBuilder();
+                sql.Append(" SELECT STUDENT.STUDENT_ID,STUDENT.PREFIX_NAME_ID,STUDENT.STD_FNAME,STUDENT.STD_LNAME,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,");
+                sql.Append(" FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID) AS FAC_NAME_TH,FINISH_DATE.YEAR_STUDY,TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543)AS PRINT_DATE");
+                sql.Append(" FROM STUDENT INNER JOIN FINISH_DATE ON FINISH_DATE.DATE_ID = STUDENT.CYCLE_FINISH");
+                sql.Append(" WHERE FINISH_DATE.YEAR_STUDY = :year_study AND SUBSTR(STUDENT.STUDENT_ID,3,1) = :std_type AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id");
+                sql.Append(" ORDER BY STUDENT.STUDENT_ID");
+
+                OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
+                comm.Parameters.AddWithValue("year_study", txtyear.Text);
+                comm.Parameters.AddWithValue("std_type", Convert.ToString(cboStd_type.SelectedValue));
+                comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbofac.SelectedValue));
+                OracleDataReader dr = comm.ExecuteReader();
+
+                while (dr.Read())
+                {
+                    DataRow row = dt.NewRow();
+                    row[0] = dr["STUDENT_ID"].ToString();
+                    row[1] = dr["PREFIX_NAME_ID"].ToString();
+                    row[2] = dr["STD_FNAME"].ToString();
+                    row[3] = dr["STD_LNAME"].ToString();
+                    row[4] = dr["PROG_NAME_TH"].ToString();
+                    row[5] = dr["FAC_NAME_TH"].ToString();
+                    row[6] = dr["YEAR_STUDY"].ToString();
+                    row[7] = dr["PRINT_DATE"].ToString();
+                    dt.Rows.Add(row);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
             Report.std_name_finish cs = new Report.std_name_finish();
             cs.SetDataSource(dt);
+            if (crystalReportViewer1.ReportSource != null)
+                ((IDisposable)crystalReportViewer1.ReportSource).Dispose();
             crystalReportViewer1.ReportSource = cs;
 
             this.Cursor = Cursors.Default;

@@ -87,64 +87,72 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder sql=new StringBuilder();
-            // Clearing a newly created builder has no effect.
-            sql.Remove(0, sql.Length);
-            sql.Append(" SELECT FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID)AS FAC_NAME_TH, ");
-            sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH, ");
-            // The type is the third character of STUDENT_ID. PRINT_DATE is in the Buddhist era;
-            // printing in 2024 gives the year 2567 (2024 + 543).
-            sql.Append(" SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543) AS PRINT_DATE,COUNT(*)AS NUM_ALL ");
-            sql.Append(" FROM STUDENT LEFT JOIN REF_STD_STATUS ON STUDENT.STD_STATUS_ID_NEW = REF_STD_STATUS.NEW_STATUS_ID ");
-            sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1)= REF_STD_TYPE.STD_TYPE_ID ");
-            // This test on a left-joined column drops students with no status row, so the join
-            // keeps only matching rows.
-            sql.Append(" WHERE REF_STD_STATUS.STD_STATUS_GROUP_ID ='01' ");
-            // Text comparison of the first two ID characters: '53' and above pass, and so does any
-            // prefix that sorts after '52'.
-            sql.Append(" AND SUBSTR(STUDENT.STUDENT_ID,1,2)>'52' AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) IS NOT NULL ");
-            sql.Append(" AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) NOT IN ('NOT FOUND') ");
-
-            sql.Append(" AND REF_STD_TYPE.STD_TYPE_ID = :std_type ");
-            sql.Append(" AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id ");
-            // The functions and the date expression repeat the select list exactly, because Oracle
-            // requires every non-aggregated select expression in GROUP BY.
-            sql.Append(" GROUP BY FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),");
-            sql.Append(" FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID),SUBSTR(STUDENT.STUDENT_ID,3,1), ");
-            sql.Append(" REF_STD_TYPE.STD_TYPE_NAME,TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543) ");
-            
-            //หลักสูตร//
-            sql.Append(" ORDER BY SUBSTR(STUDENT.STUDENT_ID,3,1),FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) ");
-
-            OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
-            // An empty combo gives an empty string, which Oracle treats as NULL, so no rows match
-            // and the report is empty.
-            comm.Parameters.AddWithValue("std_type", Convert.ToString(cbostd_type.SelectedValue));
-            comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbostd_fac.SelectedValue));
-            OracleDataReader dr = comm.ExecuteReader();
-
-            while (dr.Read())
+            try
             {
-                DataRow row = dt.NewRow();
-                row[0] = dr["FAC_ID"].ToString();
-                row[1] = dr["FAC_NAME_TH"].ToString();
-                row[2] = dr["STD_TYPE_ID"].ToString();
-                row[3] = dr["STD_TYPE_NAME"].ToString();
-                row[4] = dr["PROG_ID"].ToString();
-                row[5] = dr["PROG_NAME_TH"].ToString();
-                // COUNT comes back as a decimal; the report column is typed Double.
-                Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
-                row[6] = num_all;
-               row[7] = dr["PRINT_DATE"].ToString();
-               row[8] = dr["LEV_NAME_TH"].ToString();
+                StringBuilder sql=new StringBuilder();
+                // Clearing a newly created builder has no effect.
+                sql.Remove(0, sql.Length);
+                sql.Append(" SELECT FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) AS FAC_ID,FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID)AS FAC_NAME_TH, ");
+                sql.Append(" FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) AS PROG_ID,FUNC_CALL_PROG(STUDENT.STUDENT_ID) AS PROG_NAME_TH,FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID) AS LEV_NAME_TH, ");
+                // The type is the third character of STUDENT_ID. PRINT_DATE is in the Buddhist era;
+                // printing in 2024 gives the year 2567 (2024 + 543).
+                sql.Append(" SUBSTR(STUDENT.STUDENT_ID,3,1) AS STD_TYPE_ID,REF_STD_TYPE.STD_TYPE_NAME,TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543) AS PRINT_DATE,COUNT(*)AS NUM_ALL ");
+                sql.Append(" FROM STUDENT LEFT JOIN REF_STD_STATUS ON STUDENT.STD_STATUS_ID_NEW = REF_STD_STATUS.NEW_STATUS_ID ");
+                sql.Append(" LEFT JOIN REF_STD_TYPE ON SUBSTR(STUDENT.STUDENT_ID,3,1)= REF_STD_TYPE.STD_TYPE_ID ");
+                // This test on a left-joined column drops students with no status row, so the join
+                // keeps only matching rows.
+                sql.Append(" WHERE REF_STD_STATUS.STD_STATUS_GROUP_ID ='01' ");
+                // Text comparison of the first two ID characters: '53' and above pass, and so does any
+                // prefix that sorts after '52'.
+                sql.Append(" AND SUBSTR(STUDENT.STUDENT_ID,1,2)>'52' AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) IS NOT NULL ");
+                sql.Append(" AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) NOT IN ('NOT FOUND') ");
+
+                sql.Append(" AND REF_STD_TYPE.STD_TYPE_ID = :std_type ");
+                sql.Append(" AND FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID) = :fac_id ");
+                // The functions and the date expression repeat the select list exactly, because Oracle
+                // requires every non-aggregated select expression in GROUP BY.
+                sql.Append(" GROUP BY FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_FAC_NAME(STUDENT.STUDENT_ID),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),");
+                sql.Append(" FUNC_CALL_PROG(STUDENT.STUDENT_ID),FUNC_CALL_LEV_NAME(STUDENT.STUDENT_ID),SUBSTR(STUDENT.STUDENT_ID,3,1), ");
+                sql.Append(" REF_STD_TYPE.STD_TYPE_NAME,TO_CHAR(SYSDATE,'DD/MM/')||(TO_CHAR(SYSDATE,'YYYY')+543) ");
+            
+                //หลักสูตร//
+                sql.Append(" ORDER BY SUBSTR(STUDENT.STUDENT_ID,3,1),FUNC_CALL_FAC_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID),FUNC_CALL_PROG_ID(STUDENT.STUDENT_ID) ");
+
+                OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
+                // An empty combo gives an empty string, which Oracle treats as NULL, so no rows match
+                // and the report is empty.
+                comm.Parameters.AddWithValue("std_type", Convert.ToString(cbostd_type.SelectedValue));
+                comm.Parameters.AddWithValue("fac_id", Convert.ToString(cbostd_fac.SelectedValue));
+                OracleDataReader dr = comm.ExecuteReader();
+
+                while (dr.Read())
+                {
+                    DataRow row = dt.NewRow();
+                    row[0] = dr["FAC_ID"].ToString();
+                    row[1] = dr["FAC_NAME_TH"].ToString();
+                    row[2] = dr["STD_TYPE_ID"].ToString();
+                    row[3] = dr["STD_TYPE_NAME"].ToString();
+                    row[4] = dr["PROG_ID"].ToString();
+                    row[5] = dr["PROG_NAME_TH"].ToString();
+                    // COUNT comes back as a decimal; the report column is typed Double.
+                    Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
+                    row[6] = num_all;
+                   row[7] = dr["PRINT_DATE"].ToString();
+                   row[8] = dr["LEV_NAME_TH"].ToString();
               
-                dt.Rows.Add(row);       
-           }
-            dr.Close();
-            conn.dbconn.Close();
+                    dt.Rows.Add(row);       
+               }
+                dr.Close();
+            }
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
             Report.std_prog cs = new Report.std_prog();
             cs.SetDataSource(dt);
+            if (crystalReportViewer1.ReportSource != null)
+                ((IDisposable)crystalReportViewer1.ReportSource).Dispose();
             crystalReportViewer1.ReportSource = cs;
 
             this.Cursor = Cursors.Default; 

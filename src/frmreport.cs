@@ -73,53 +73,59 @@ namespace transcript_all
             // call would add duplicate column names and throw.
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder str = new StringBuilder();
-            str.Remove(0, str.Length);
-            str.Append(" SELECT * FROM TRAN_TMPTH ");
-            str.Append(" WHERE OLDID = :OLDID");
-            OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
-            // A null student id is sent as DBNull. OLDID = NULL never matches, so the report then
-            // binds with zero rows rather than failing.
-            cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
-            OracleDataReader dr = cmd.ExecuteReader();
-            DataRow row;
-            while (dr.Read())
+            try
             {
-                row = dt.NewRow();
-                // Each source field name must exist in TRAN_TMPTH or the reader indexer throws. A
-                // NULL field becomes an empty string through ToString, while columns not assigned
-                // here (25 to 29) stay DBNull.
-                row[0] = dr["CATAGORY_DETAIL"].ToString();
-                row[1] = dr["CREDIT"].ToString();
-                row[2] = dr["MAJOR"].ToString();
-                row[3] = dr["OLD_ED"].ToString();
-                row[4] = dr["MINOR"].ToString();
-                row[5] = dr["ADMIT_DATE"].ToString();
-                row[6] = dr["BDATE"].ToString();
-                row[7] = dr["GRADE"].ToString();
-                row[8] = dr["DEGREE"].ToString();
-                row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
-                row[10] = dr["SJCODE"].ToString();
-                row[11] = dr["OLDID"].ToString();
-                row[12] = dr["GROUP_ID_INDEX"].ToString();
-                row[13] = dr["TERM"].ToString();
-                row[14] = dr["NAME_OF_UNIV"].ToString();
-                row[15] = dr["NAME"].ToString();
-                row[16] = dr["MPPA"].ToString();
-                row[17] = dr["TT_GR"].ToString();
-                row[18] = dr["GROUP_NAME"].ToString();
-                row[19] = dr["PRINT_DATE"].ToString();
-                row[20] = dr["SUBJNAME"].ToString();
-                row[21] = dr["GPA"].ToString();
-                row[22] = dr["TT_CR"].ToString();
-                row[23] = dr["GNAME"].ToString();
-                row[24] = dr["FLAG"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder str = new StringBuilder();
+                str.Remove(0, str.Length);
+                str.Append(" SELECT * FROM TRAN_TMPTH ");
+                str.Append(" WHERE OLDID = :OLDID");
+                OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
+                // A null student id is sent as DBNull. OLDID = NULL never matches, so the report then
+                // binds with zero rows rather than failing.
+                cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
+                OracleDataReader dr = cmd.ExecuteReader();
+                DataRow row;
+                while (dr.Read())
+                {
+                    row = dt.NewRow();
+                    // Each source field name must exist in TRAN_TMPTH or the reader indexer throws. A
+                    // NULL field becomes an empty string through ToString, while columns not assigned
+                    // here (25 to 29) stay DBNull.
+                    row[0] = dr["CATAGORY_DETAIL"].ToString();
+                    row[1] = dr["CREDIT"].ToString();
+                    row[2] = dr["MAJOR"].ToString();
+                    row[3] = dr["OLD_ED"].ToString();
+                    row[4] = dr["MINOR"].ToString();
+                    row[5] = dr["ADMIT_DATE"].ToString();
+                    row[6] = dr["BDATE"].ToString();
+                    row[7] = dr["GRADE"].ToString();
+                    row[8] = dr["DEGREE"].ToString();
+                    row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
+                    row[10] = dr["SJCODE"].ToString();
+                    row[11] = dr["OLDID"].ToString();
+                    row[12] = dr["GROUP_ID_INDEX"].ToString();
+                    row[13] = dr["TERM"].ToString();
+                    row[14] = dr["NAME_OF_UNIV"].ToString();
+                    row[15] = dr["NAME"].ToString();
+                    row[16] = dr["MPPA"].ToString();
+                    row[17] = dr["TT_GR"].ToString();
+                    row[18] = dr["GROUP_NAME"].ToString();
+                    row[19] = dr["PRINT_DATE"].ToString();
+                    row[20] = dr["SUBJNAME"].ToString();
+                    row[21] = dr["GPA"].ToString();
+                    row[22] = dr["TT_CR"].ToString();
+                    row[23] = dr["GNAME"].ToString();
+                    row[24] = dr["FLAG"].ToString();
+                    dt.Rows.Add(row);
+                }
+                // The reader is closed before the connection. The table holds copies of the values, so
+                // the report can bind after the connection is closed.
+                dr.Close();
             }
-            // The reader is closed before the connection. The table holds copies of the values, so
-            // the report can bind after the connection is closed.
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
             // The report object is chosen to match the table it was filled from; each loader pairs
             // its own table with its own report class.
             Report.tmpth a = new Report.tmpth();
@@ -132,50 +138,56 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder str = new StringBuilder();
-            str.Remove(0, str.Length);
-            str.Append(" SELECT * FROM TRAN_TMPENG ");
-            str.Append(" WHERE OLDID = :OLDID");
-            OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
-            cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
-            OracleDataReader dr = cmd.ExecuteReader();
-            DataRow row;
-            while (dr.Read())
+            try
             {
-                row = dt.NewRow();
-                row[0] = dr["CATAGORY_DETAIL"].ToString();
-                row[1] = dr["CREDIT"].ToString();
-                row[2] = dr["MAJOR"].ToString();
-                row[3] = dr["OLD_ED"].ToString();
-                // The English layouts fill column 4 from MINOR_ID and column 7 from GNAME, leave
-                // column 23 unset, and add columns 25 and 26. This differs from the Thai mapping
-                // at the same positions.
-                row[4] = dr["MINOR_ID"].ToString();
-                row[5] = dr["ADMIT_DATE"].ToString();
-                row[6] = dr["BDATE"].ToString();
-                row[7] = dr["GNAME"].ToString();
-                row[8] = dr["DEGREE"].ToString();
-                row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
-                row[10] = dr["SJCODE"].ToString();
-                row[11] = dr["OLDID"].ToString();
-                row[12] = dr["GROUP_ID_INDEX"].ToString();
-                row[13] = dr["TERM"].ToString();
-                row[14] = dr["NAME_OF_UNIV"].ToString();
-                row[15] = dr["NAME"].ToString();
-                row[16] = dr["MPPA"].ToString();
-                row[17] = dr["TT_GR"].ToString();
-                row[18] = dr["GROUP_NAME"].ToString();
-                row[19] = dr["PRINT_DATE"].ToString();
-                row[20] = dr["SUBJNAME"].ToString();
-                row[21] = dr["GPA"].ToString();
-                row[22] = dr["TT_CR"].ToString();
-                row[24] = dr["FLAG"].ToString();
-                row[25] = dr["MINOR_NAME_ENG"].ToString();
-                row[26] = dr["SUM_TRANSFER_CREDIT"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder str = new StringBuilder();
+                str.Remove(0, str.Length);
+                str.Append(" SELECT * FROM TRAN_TMPENG ");
+                str.Append(" WHERE OLDID = :OLDID");
+                OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
+                cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
+                OracleDataReader dr = cmd.ExecuteReader();
+                DataRow row;
+                while (dr.Read())
+                {
+                    row = dt.NewRow();
+                    row[0] = dr["CATAGORY_DETAIL"].ToString();
+                    row[1] = dr["CREDIT"].ToString();
+                    row[2] = dr["MAJOR"].ToString();
+                    row[3] = dr["OLD_ED"].ToString();
+                    // The English layouts fill column 4 from MINOR_ID and column 7 from GNAME, leave
+                    // column 23 unset, and add columns 25 and 26. This differs from the Thai mapping
+                    // at the same positions.
+                    row[4] = dr["MINOR_ID"].ToString();
+                    row[5] = dr["ADMIT_DATE"].ToString();
+                    row[6] = dr["BDATE"].ToString();
+                    row[7] = dr["GNAME"].ToString();
+                    row[8] = dr["DEGREE"].ToString();
+                    row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
+                    row[10] = dr["SJCODE"].ToString();
+                    row[11] = dr["OLDID"].ToString();
+                    row[12] = dr["GROUP_ID_INDEX"].ToString();
+                    row[13] = dr["TERM"].ToString();
+                    row[14] = dr["NAME_OF_UNIV"].ToString();
+                    row[15] = dr["NAME"].ToString();
+                    row[16] = dr["MPPA"].ToString();
+                    row[17] = dr["TT_GR"].ToString();
+                    row[18] = dr["GROUP_NAME"].ToString();
+                    row[19] = dr["PRINT_DATE"].ToString();
+                    row[20] = dr["SUBJNAME"].ToString();
+                    row[21] = dr["GPA"].ToString();
+                    row[22] = dr["TT_CR"].ToString();
+                    row[24] = dr["FLAG"].ToString();
+                    row[25] = dr["MINOR_NAME_ENG"].ToString();
+                    row[26] = dr["SUM_TRANSFER_CREDIT"].ToString();
+                    dt.Rows.Add(row);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
             Report.tmpen a = new Report.tmpen();
             a.SetDataSource(dt);
             crystalReportViewer1.ReportSource = a;
@@ -186,49 +198,55 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder str = new StringBuilder();
-            str.Remove(0, str.Length);
-            str.Append(" SELECT * FROM TRAN_TRUETH");
-            str.Append(" WHERE OLDID = :OLDID");
-            OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
-            cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
-            OracleDataReader dr = cmd.ExecuteReader();
-            DataRow row;
-            while (dr.Read())
+            try
             {
-                row = dt.NewRow();
-                row[0] = dr["CATAGORY_DETAIL"].ToString();
-                row[1] = dr["CREDIT"].ToString();
-                row[2] = dr["MAJOR"].ToString();
-                row[3] = dr["OLD_ED"].ToString();
-                row[4] = dr["MINOR"].ToString();
-                row[5] = dr["ADMIT_DATE"].ToString();
-                row[6] = dr["BDATE"].ToString();
-                row[7] = dr["GRADE"].ToString();
-                row[8] = dr["DEGREE"].ToString();
-                row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
-                row[10] = dr["SJCODE"].ToString();
-                row[11] = dr["OLDID"].ToString();
-                row[12] = dr["GROUP_ID_INDEX"].ToString();
-                row[13] = dr["TERM"].ToString();
-                row[14] = dr["NAME_OF_UNIV"].ToString();
-                row[15] = dr["NAME"].ToString();
-                row[16] = dr["MPPA"].ToString();
-                row[17] = dr["TT_GR"].ToString();
-                row[18] = dr["GROUP_NAME"].ToString();
-                row[19] = dr["PRINT_DATE"].ToString();
-                row[20] = dr["SUBJNAME"].ToString();
-                row[21] = dr["GPA"].ToString();
-                row[22] = dr["TT_CR"].ToString();
-                row[23] = dr["GNAME"].ToString();
-                row[24] = dr["FLAG"].ToString();
-                // Only the two official versions fill column 27. Here the source field is TMNDATE,
-                // while the English official table uses TMN_DATE.
-                row[27] = dr["TMNDATE"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder str = new StringBuilder();
+                str.Remove(0, str.Length);
+                str.Append(" SELECT * FROM TRAN_TRUETH");
+                str.Append(" WHERE OLDID = :OLDID");
+                OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
+                cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
+                OracleDataReader dr = cmd.ExecuteReader();
+                DataRow row;
+                while (dr.Read())
+                {
+                    row = dt.NewRow();
+                    row[0] = dr["CATAGORY_DETAIL"].ToString();
+                    row[1] = dr["CREDIT"].ToString();
+                    row[2] = dr["MAJOR"].ToString();
+                    row[3] = dr["OLD_ED"].ToString();
+                    row[4] = dr["MINOR"].ToString();
+                    row[5] = dr["ADMIT_DATE"].ToString();
+                    row[6] = dr["BDATE"].ToString();
+                    row[7] = dr["GRADE"].ToString();
+                    row[8] = dr["DEGREE"].ToString();
+                    row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
+                    row[10] = dr["SJCODE"].ToString();
+                    row[11] = dr["OLDID"].ToString();
+                    row[12] = dr["GROUP_ID_INDEX"].ToString();
+                    row[13] = dr["TERM"].ToString();
+                    row[14] = dr["NAME_OF_UNIV"].ToString();
+                    row[15] = dr["NAME"].ToString();
+                    row[16] = dr["MPPA"].ToString();
+                    row[17] = dr["TT_GR"].ToString();
+                    row[18] = dr["GROUP_NAME"].ToString();
+                    row[19] = dr["PRINT_DATE"].ToString();
+                    row[20] = dr["SUBJNAME"].ToString();
+                    row[21] = dr["GPA"].ToString();
+                    row[22] = dr["TT_CR"].ToString();
+                    row[23] = dr["GNAME"].ToString();
+                    row[24] = dr["FLAG"].ToString();
+                    // Only the two official versions fill column 27. Here the source field is TMNDATE,
+                    // while the English official table uses TMN_DATE.
+                    row[27] = dr["TMNDATE"].ToString();
+                    dt.Rows.Add(row);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
             Report.trueth a = new Report.trueth();
             a.SetDataSource(dt);
             crystalReportViewer1.ReportSource = a;
@@ -239,51 +257,57 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder str = new StringBuilder();
-            str.Remove(0, str.Length);
-            str.Append(" SELECT * FROM TRAN_TRUEENG ");
-            str.Append(" WHERE OLDID = :OLDID");
-            OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
-            cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
-            OracleDataReader dr = cmd.ExecuteReader();
-            DataRow row;
-            while (dr.Read())
+            try
             {
-                row = dt.NewRow();
-                row[0] = dr["CATAGORY_DETAIL"].ToString();
-                row[1] = dr["CREDIT"].ToString();
-                row[2] = dr["MAJOR"].ToString();
-                row[3] = dr["OLD_ED"].ToString();
-                row[4] = dr["MINOR_ID"].ToString();
-                row[5] = dr["ADMIT_DATE"].ToString();
-                row[6] = dr["BDATE"].ToString();
-                row[7] = dr["GNAME"].ToString();
-                row[8] = dr["DEGREE"].ToString();
-                row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
-                row[10] = dr["SJCODE"].ToString();
-                row[11] = dr["OLDID"].ToString();
-                row[12] = dr["GROUP_ID_INDEX"].ToString();
-                row[13] = dr["TERM"].ToString();
-                row[14] = dr["NAME_OF_UNIV"].ToString();
-                row[15] = dr["NAME"].ToString();
-                row[16] = dr["MPPA"].ToString();
-                row[17] = dr["TT_GR"].ToString();
-                row[18] = dr["GROUP_NAME"].ToString();
-                row[19] = dr["PRINT_DATE"].ToString();
-                row[20] = dr["SUBJNAME"].ToString();
-                row[21] = dr["GPA"].ToString();
-                row[22] = dr["TT_CR"].ToString();
-                row[24] = dr["FLAG"].ToString();
-                row[25] = dr["MINOR_NAME_ENG"].ToString();
-                row[26] = dr["SUM_TRANSFER_CREDIT"].ToString();
-                row[27] = dr["TMN_DATE"].ToString();
-                // Only the English official version fills column 28. Column 29 is never assigned
-                // by any loader.
-                row[28] = dr["STD_TYPE"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder str = new StringBuilder();
+                str.Remove(0, str.Length);
+                str.Append(" SELECT * FROM TRAN_TRUEENG ");
+                str.Append(" WHERE OLDID = :OLDID");
+                OracleCommand cmd = new OracleCommand(str.ToString(), conn.dbconn);
+                cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
+                OracleDataReader dr = cmd.ExecuteReader();
+                DataRow row;
+                while (dr.Read())
+                {
+                    row = dt.NewRow();
+                    row[0] = dr["CATAGORY_DETAIL"].ToString();
+                    row[1] = dr["CREDIT"].ToString();
+                    row[2] = dr["MAJOR"].ToString();
+                    row[3] = dr["OLD_ED"].ToString();
+                    row[4] = dr["MINOR_ID"].ToString();
+                    row[5] = dr["ADMIT_DATE"].ToString();
+                    row[6] = dr["BDATE"].ToString();
+                    row[7] = dr["GNAME"].ToString();
+                    row[8] = dr["DEGREE"].ToString();
+                    row[9] = dr["CATAGORY_SUBJ_ID"].ToString();
+                    row[10] = dr["SJCODE"].ToString();
+                    row[11] = dr["OLDID"].ToString();
+                    row[12] = dr["GROUP_ID_INDEX"].ToString();
+                    row[13] = dr["TERM"].ToString();
+                    row[14] = dr["NAME_OF_UNIV"].ToString();
+                    row[15] = dr["NAME"].ToString();
+                    row[16] = dr["MPPA"].ToString();
+                    row[17] = dr["TT_GR"].ToString();
+                    row[18] = dr["GROUP_NAME"].ToString();
+                    row[19] = dr["PRINT_DATE"].ToString();
+                    row[20] = dr["SUBJNAME"].ToString();
+                    row[21] = dr["GPA"].ToString();
+                    row[22] = dr["TT_CR"].ToString();
+                    row[24] = dr["FLAG"].ToString();
+                    row[25] = dr["MINOR_NAME_ENG"].ToString();
+                    row[26] = dr["SUM_TRANSFER_CREDIT"].ToString();
+                    row[27] = dr["TMN_DATE"].ToString();
+                    // Only the English official version fills column 28. Column 29 is never assigned
+                    // by any loader.
+                    row[28] = dr["STD_TYPE"].ToString();
+                    dt.Rows.Add(row);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
             Report.trueen a = new Report.trueen();
             a.SetDataSource(dt);
             crystalReportViewer1.ReportSource = a;

@@ -10,6 +10,8 @@ namespace transcript_all
             {
                 components.Dispose();
             }
+            if (disposing && crystalReportViewer1.ReportSource != null)
+                ((System.IDisposable)crystalReportViewer1.ReportSource).Dispose();
             base.Dispose(disposing);
         }
 

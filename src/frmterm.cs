@@ -69,54 +69,60 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder sqlselect = new StringBuilder();
-            sqlselect.Remove(0, sqlselect.Length);
-            sqlselect.Append(" SELECT * FROM TRAN_TMPTH ");
-            // Rows are read ready-made from TRAN_TMPTH for one student and term. Nothing is
-            // computed in this form.
-            sqlselect.Append(" WHERE OLDID = :OLDID AND TERM = :TERM");
-            OracleCommand cmd = new OracleCommand(sqlselect.ToString(), conn.dbconn);
-            // A null id or term is sent as DBNull. An equality against NULL matches no row, so the
-            // report comes out empty.
-            cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
-            cmd.Parameters.AddWithValue("TERM", (object)t_term ?? DBNull.Value);
-            OracleDataReader dr = cmd.ExecuteReader();
-
-            while (dr.Read())
+            try
             {
-                DataRow dr1 = dt.NewRow();
-                // Source and target names differ here, for example MPPA is written into
-                // จำนวนหน่วยกิต. Keep each index paired with the column declared at the same
-                // position.
-                dr1[0] = dr["CATAGORY_DETAIL"].ToString();
-                dr1[1] = dr["CREDIT"].ToString();
-                dr1[2] = dr["MAJOR"].ToString();
-                dr1[3] = dr["OLD_ED"].ToString();
-                dr1[4] = dr["MINOR"].ToString();
-                dr1[5] = dr["ADMIT_DATE"].ToString();
-                dr1[6] = dr["BDATE"].ToString();
-                dr1[7] = dr["GRADE"].ToString();
-                dr1[8] = dr["DEGREE"].ToString();
-                dr1[9] = dr["CATAGORY_SUBJ_ID"].ToString();
-                dr1[10] = dr["SJCODE"].ToString();
-                dr1[11] = dr["OLDID"].ToString();
-                dr1[12] = dr["GROUP_ID_INDEX"].ToString();
-                dr1[13] = dr["TERM"].ToString();
-                dr1[14] = dr["NAME_OF_UNIV"].ToString();
-                dr1[15] = dr["NAME"].ToString();
-                dr1[16] = dr["MPPA"].ToString();
-                dr1[17] = dr["TT_GR"].ToString();
-                dr1[18] = dr["GROUP_NAME"].ToString();
-                dr1[19] = dr["PRINT_DATE"].ToString();
-                dr1[20] = dr["SUBJNAME"].ToString();
-                dr1[21] = dr["GPA"].ToString();
-                dr1[22] = dr["TT_CR"].ToString();
-                dr1[23] = dr["GNAME"].ToString();
-                dr1[24] = dr["FLAG"].ToString();
-                dt.Rows.Add(dr1);
+                StringBuilder sqlselect = new StringBuilder();
+                sqlselect.Remove(0, sqlselect.Length);
+                sqlselect.Append(" SELECT * FROM TRAN_TMPTH ");
+                // Rows are read ready-made from TRAN_TMPTH for one student and term. Nothing is
+                // computed in this form.
+                sqlselect.Append(" WHERE OLDID = :OLDID AND TERM = :TERM");
+                OracleCommand cmd = new OracleCommand(sqlselect.ToString(), conn.dbconn);
+                // A null id or term is sent as DBNull. An equality against NULL matches no row, so the
+                // report comes out empty.
+                cmd.Parameters.AddWithValue("OLDID", (object)oldid ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("TERM", (object)t_term ?? DBNull.Value);
+                OracleDataReader dr = cmd.ExecuteReader();
+
+                while (dr.Read())
+                {
+                    DataRow dr1 = dt.NewRow();
+                    // Source and target names differ here, for example MPPA is written into
+                    // จำนวนหน่วยกิต. Keep each index paired with the column declared at the same
+                    // position.
+                    dr1[0] = dr["CATAGORY_DETAIL"].ToString();
+                    dr1[1] = dr["CREDIT"].ToString();
+                    dr1[2] = dr["MAJOR"].ToString();
+                    dr1[3] = dr["OLD_ED"].ToString();
+                    dr1[4] = dr["MINOR"].ToString();
+                    dr1[5] = dr["ADMIT_DATE"].ToString();
+                    dr1[6] = dr["BDATE"].ToString();
+                    dr1[7] = dr["GRADE"].ToString();
+                    dr1[8] = dr["DEGREE"].ToString();
+                    dr1[9] = dr["CATAGORY_SUBJ_ID"].ToString();
+                    dr1[10] = dr["SJCODE"].ToString();
+                    dr1[11] = dr["OLDID"].ToString();
+                    dr1[12] = dr["GROUP_ID_INDEX"].ToString();
+                    dr1[13] = dr["TERM"].ToString();
+                    dr1[14] = dr["NAME_OF_UNIV"].ToString();
+                    dr1[15] = dr["NAME"].ToString();
+                    dr1[16] = dr["MPPA"].ToString();
+                    dr1[17] = dr["TT_GR"].ToString();
+                    dr1[18] = dr["GROUP_NAME"].ToString();
+                    dr1[19] = dr["PRINT_DATE"].ToString();
+                    dr1[20] = dr["SUBJNAME"].ToString();
+                    dr1[21] = dr["GPA"].ToString();
+                    dr1[22] = dr["TT_CR"].ToString();
+                    dr1[23] = dr["GNAME"].ToString();
+                    dr1[24] = dr["FLAG"].ToString();
+                    dt.Rows.Add(dr1);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
 
             tmpth re = new tmpth();

@@ -42,21 +42,27 @@ namespace transcript_all
         {
             dt.Clear();
             conn.dbconn.Open();
-            StringBuilder sql = new StringBuilder();
-            sql.Append(" SELECT STUDENT.STUDENT_ID,STUDENT.PREFIX_NAME_ID||STUDENT.STD_FNAME||' '||STUDENT.STD_LNAME AS STD_NAME ");
-            sql.Append(" FROM STUDENT WHERE STUDENT.CYCLE_FINISH = :date_id ORDER BY STUDENT.STUDENT_ID ");
-            OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
-            comm.Parameters.AddWithValue("date_id", Convert.ToString(cboDate.SelectedValue));
-            OracleDataReader dr = comm.ExecuteReader();
-            while (dr.Read())
+            try
             {
-                DataRow row = dt.NewRow();
-                row[0] = dr["STUDENT_ID"].ToString();
-                row[1] = dr["STD_NAME"].ToString();
-                dt.Rows.Add(row);
+                StringBuilder sql = new StringBuilder();
+                sql.Append(" SELECT STUDENT.STUDENT_ID,STUDENT.PREFIX_NAME_ID||STUDENT.STD_FNAME||' '||STUDENT.STD_LNAME AS STD_NAME ");
+                sql.Append(" FROM STUDENT WHERE STUDENT.CYCLE_FINISH = :date_id ORDER BY STUDENT.STUDENT_ID ");
+                OracleCommand comm = new OracleCommand(sql.ToString(), conn.dbconn);
+                comm.Parameters.AddWithValue("date_id", Convert.ToString(cboDate.SelectedValue));
+                OracleDataReader dr = comm.ExecuteReader();
+                while (dr.Read())
+                {
+                    DataRow row = dt.NewRow();
+                    row[0] = dr["STUDENT_ID"].ToString();
+                    row[1] = dr["STD_NAME"].ToString();
+                    dt.Rows.Add(row);
+                }
+                dr.Close();
             }
-            dr.Close();
-            conn.dbconn.Close();
+            finally
+            {
+                conn.dbconn.Close();
+            }
 
             dataGridView1.DataSource = dt;
             new Mystyle().SetDataGridView(dataGridView1);

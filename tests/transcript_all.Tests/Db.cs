@@ -49,7 +49,7 @@ namespace transcript_all.Tests
             Insert("STUDENT", id, status, cycleFinish, "นาย", firstName, "นามสกุล");
         }
 
-        static void Execute(string sql, params object[] values)
+        public static void Execute(string sql, params object[] values)
         {
             using (MySqlConnection conn = new MySqlConnection(ConnectionString))
             {

@@ -63,6 +63,19 @@ namespace transcript_all.Tests
             Assert.Equal("std_finish_prog.rpt", BoundReport(form).ResourceName);
             Assert.Equal(new[] { "2563|1|3|P301|วิทยาการคอมพิวเตอร์|2" },
                 Rows(form, "YEAR_STUDY", "STD_TYPE_ID", "FAC_ID", "PROG_ID", "PROG_NAME_TH", "NUM_ALL"));
+
+            // A run whose query fails leaves the connection closed, so the next run works.
+            Db.Execute("RENAME TABLE FINISH_DATE TO FINISH_DATE_GONE");
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => Click(form, "btnOK"));
+            }
+            finally
+            {
+                Db.Execute("RENAME TABLE FINISH_DATE_GONE TO FINISH_DATE");
+            }
+            Click(form, "btnOK");
+            Assert.Single(Rows(form, "PROG_ID"));
         }
 
         [Fact]
