@@ -67,7 +67,7 @@ namespace transcript_all
             this.Name = "frmterm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "โปรแกรมพิมพ์ใบรายงานผลการเรียน (Transcript)";
-            this.Load += new System.EventHandler(this.frmreport_Load);
+            this.Load += new System.EventHandler(this.frmterm_Load);
             this.ResumeLayout(false);
         }
 

@@ -136,7 +136,7 @@ namespace transcript_all
 
         }
 
-        private void frmreport_Load(object sender, EventArgs e)
+        private void frmterm_Load(object sender, EventArgs e)
         {
             // This runs after the constructor, so oldid and t_term are already set.
             showdata();
