@@ -18,7 +18,7 @@ namespace transcript_all
         DataTable dt = new DataTable();
 
         /// <summary>
-        /// Order matters. InitializeComponent must create the controls before cboTeacher binds
+        /// Order matters. InitializeComponent must create the controls before show_fac binds
         /// cboFac_name, and createhead must fix the schema of dt before any click fills it by
         /// column index.
         /// </summary>
@@ -26,14 +26,14 @@ namespace transcript_all
         {
             InitializeComponent();
             createhead();
-            cboTeacher();
+            show_fac();
         }
 
         /// <summary>
         /// Loads the faculty list once, at construction. The display member is FAC_NAME_TH and the
         /// value member is FAC_ID, so Text on this combo yields the name, not the ID.
         /// </summary>
-        void cboTeacher()
+        void show_fac()
         {
             string sql;
             DataTable dtb = new DataTable();

@@ -321,8 +321,8 @@ namespace transcript_all
             // Close does not end this handler, so the new frmtran is still created and shown
             // afterwards. Each back click opens a fresh frmtran instance.
             Close();
-            var truth = new frmtran();
-            truth.Show();
+            var tran = new frmtran();
+            tran.Show();
         }
 
         private void btnprint_Click(object sender, EventArgs e)
