@@ -44,7 +44,7 @@ namespace transcript_all
             this.แยกคณะToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.แยกสาขาวชาToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.แยกตามปทเขาToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.iToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.รายชอผสำเรจการศกษาToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.พมพทรานสครปToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.รายบคคลToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -161,7 +161,7 @@ namespace transcript_all
             this.แยกคณะToolStripMenuItem,
             this.แยกสาขาวชาToolStripMenuItem,
             this.แยกตามปทเขาToolStripMenuItem,
-            this.iToolStripMenuItem});
+            this.รายชอผสำเรจการศกษาToolStripMenuItem});
             this.จำนวนผสำเรจการศกษาToolStripMenuItem.Image = global::transcript_all.Properties.Resources.folder_yellow;
             this.จำนวนผสำเรจการศกษาToolStripMenuItem.Name = "จำนวนผสำเรจการศกษาToolStripMenuItem";
             this.จำนวนผสำเรจการศกษาToolStripMenuItem.Size = new System.Drawing.Size(149, 29);
@@ -188,12 +188,12 @@ namespace transcript_all
             this.แยกตามปทเขาToolStripMenuItem.Text = "แยกตามปีที่เข้า";
             this.แยกตามปทเขาToolStripMenuItem.Click += new System.EventHandler(this.แยกตามปทเขาToolStripMenuItem_Click);
             // 
-            // iToolStripMenuItem
+            // รายชอผสำเรจการศกษาToolStripMenuItem
             // 
-            this.iToolStripMenuItem.Name = "iToolStripMenuItem";
-            this.iToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
-            this.iToolStripMenuItem.Text = "รายชื่อผู้สำเร็จการศึกษา";
-            this.iToolStripMenuItem.Click += new System.EventHandler(this.iToolStripMenuItem_Click);
+            this.รายชอผสำเรจการศกษาToolStripMenuItem.Name = "รายชอผสำเรจการศกษาToolStripMenuItem";
+            this.รายชอผสำเรจการศกษาToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
+            this.รายชอผสำเรจการศกษาToolStripMenuItem.Text = "รายชื่อผู้สำเร็จการศึกษา";
+            this.รายชอผสำเรจการศกษาToolStripMenuItem.Click += new System.EventHandler(this.รายชอผสำเรจการศกษาToolStripMenuItem_Click);
             // 
             // pictureBox1
             // 
@@ -304,6 +304,6 @@ namespace transcript_all
         private System.Windows.Forms.ToolStripMenuItem แยกคณะToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem แยกสาขาวชาToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem แยกตามปทเขาToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem iToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem รายชอผสำเรจการศกษาToolStripMenuItem;
     }
 }

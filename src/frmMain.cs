@@ -76,7 +76,7 @@ namespace transcript_all
             z.Show();
         }
 
-        private void iToolStripMenuItem_Click(object sender, EventArgs e)
+        private void รายชอผสำเรจการศกษาToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmStd_name_finish z = new frmStd_name_finish();
             z.Show();

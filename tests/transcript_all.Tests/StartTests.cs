@@ -35,7 +35,7 @@ namespace transcript_all.Tests
             Assert.IsType<frmStd_finish_fac>(Opened<Form>(() => Item(main, "แยกคณะToolStripMenuItem")));
             Assert.IsType<frmStd_finish_prog>(Opened<Form>(() => Item(main, "แยกสาขาวชาToolStripMenuItem")));
             Assert.IsType<frmStd_finish_year>(Opened<Form>(() => Item(main, "แยกตามปทเขาToolStripMenuItem")));
-            Assert.IsType<frmStd_name_finish>(Opened<Form>(() => Item(main, "iToolStripMenuItem")));
+            Assert.IsType<frmStd_name_finish>(Opened<Form>(() => Item(main, "รายชอผสำเรจการศกษาToolStripMenuItem")));
         }
 
         static void Item(frmMain main, string name)
