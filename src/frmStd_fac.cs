@@ -78,8 +78,7 @@ namespace transcript_all
                     row[1] = dr["FAC_NAME_TH"].ToString();
                     row[2] = dr["STD_TYPE_ID"].ToString();
                     row[3] = dr["STD_TYPE_NAME"].ToString();
-                    Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
-                    row[4] = num_all;
+                    row[4] = Convert.ToDouble(dr["NUM_ALL"]);
                    row[5] = dr["PRINT_DATE"].ToString();
               
                     dt.Rows.Add(row);       

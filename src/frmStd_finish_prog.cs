@@ -84,8 +84,7 @@ namespace transcript_all
                     row[2] = dr["STD_TYPE_ID"].ToString();
                     row[3] = dr["STD_TYPE_NAME"].ToString();
                     // A decimal COUNT is converted to match the Double report column.
-                    Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
-                    row[4] = num_all;
+                    row[4] = Convert.ToDouble(dr["NUM_ALL"]);
                    row[5] = dr["PRINT_DATE"].ToString();
                     row[6] = dr["YEAR_STUDY"].ToString();
                     row[7] = dr["PROG_ID"].ToString();

@@ -135,8 +135,7 @@ namespace transcript_all
                     row[4] = dr["PROG_ID"].ToString();
                     row[5] = dr["PROG_NAME_TH"].ToString();
                     // COUNT comes back as a decimal; the report column is typed Double.
-                    Double num_all = Convert.ToDouble(dr["NUM_ALL"]);
-                    row[6] = num_all;
+                    row[6] = Convert.ToDouble(dr["NUM_ALL"]);
                    row[7] = dr["PRINT_DATE"].ToString();
                    row[8] = dr["LEV_NAME_TH"].ToString();
               

@@ -128,8 +128,7 @@ namespace transcript_all
                     dr1[3] = dr["STD_TYPE_NAME"].ToString();
                     dr1[4] = dr["PROG_ID"].ToString();
                     dr1[5] = dr["PROG_NAME_TH"].ToString();
-                    double num_all = Convert.ToDouble(dr["NUM_ALL"]);
-                    dr1[6] = num_all;
+                    dr1[6] = Convert.ToDouble(dr["NUM_ALL"]);
                     dr1[7] = dr["PRINT_DATE"].ToString();
                     dr1[8] = dr["LEV_NAME_TH"].ToString();
                     dr1[9] = dr["STUDENT_ID"].ToString();
