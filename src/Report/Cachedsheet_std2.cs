@@ -60,8 +60,7 @@ namespace transcript_all.Report {
         /// Always null, so no request-specific cache key is supplied.
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -59,9 +59,7 @@ namespace transcript_all.Report {
         
         public virtual string GetCustomizedCacheKey(RequestContext request) {
             // Always null, so no request-specific key is added.
-            string key = null;
-            
-            return key;
+            return null;
         }
     }
 }

@@ -163,8 +163,7 @@ namespace transcript_all.Report
 		/// </summary>
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }
